@@ -82,7 +82,7 @@ class MyType {
 		while (true) {
 			bool bool_tmp_1 = numbers_pkg.Oeq(FIN, numbers_pkg.make_value__2(1));
 			if (!bool_tmp_1) {
-				bool_tmp_1 = bool_tmp_1 || numbers_pkg.Oeq(I, N);
+				bool_tmp_1 = numbers_pkg.Oeq(I, N);
 			}
 			if (!bool_tmp_1) {
 				bool_tmp_1 = numbers_pkg.Ogt(K, J);
